@@ -7,3 +7,4 @@ logger.Information("Plugin {Name} started", "front");
 logger.Warning("Order {Id} has no table", 42);
 logger.Error("Order {Id} was not paid", 42);
 logger.Error(new InvalidOperationException("printer offline"), "Receipt {Id} not printed", 42);
+logger.Fatal(new Exception("disk full"), "Plugin {Name} stopped", "front");

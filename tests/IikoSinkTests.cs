@@ -26,8 +26,9 @@ public class IikoSinkTests
             logger.Error(exception, "c");
             logger.Debug("d");
             logger.Warning("e");
+            logger.Fatal(exception, "f");
         });
-        Assert.Equal($"INFO a\nERROR b\nERROR c\n{exception}\nWARN d\nWARN e\n", output);
+        Assert.Equal($"INFO a\nERROR b\nERROR c\n{exception}\nWARN d\nWARN e\nERROR f\n{exception}\n", output);
     }
 
     [Fact]

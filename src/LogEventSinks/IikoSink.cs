@@ -20,12 +20,12 @@ namespace Plugin.Extension.LogEventSinks
 
             // This check must come before the plain Error branch, or errors would lose their
             // attached exception.
-            if (logEvent.Level == LogEventLevel.Error && logEvent.Exception != null)
+            if (logEvent.Level >= LogEventLevel.Error && logEvent.Exception != null)
             {
                 PluginContext.Log.Error(message, logEvent.Exception);
                 return;
             }
-            if (logEvent.Level == LogEventLevel.Error)
+            if (logEvent.Level >= LogEventLevel.Error)
             {
                 PluginContext.Log.Error(message);
                 return;
@@ -36,8 +36,7 @@ namespace Plugin.Extension.LogEventSinks
                 PluginContext.Log.Info(message);
                 return;
             }
-            // Verbose, Debug, Warning and Fatal all end up here, so Fatal events are logged as
-            // warnings and any exception on them is dropped.
+            // Verbose, Debug and Warning end up here.
             PluginContext.Log.Warn(message);
         }
     }
