@@ -27,8 +27,9 @@ public class IikoSinkTests
             logger.Debug("d");
             logger.Warning("e");
             logger.Fatal(exception, "f");
+            logger.Warning(exception, "g");
         });
-        Assert.Equal($"INFO a\nERROR b\nERROR c\n{exception}\nWARN d\nWARN e\nERROR f\n{exception}\n", output);
+        Assert.Equal($"INFO a\nERROR b\nERROR c\n{exception}\nWARN d\nWARN e\nERROR f\n{exception}\nWARN g\n{exception}\n", output);
     }
 
     [Fact]

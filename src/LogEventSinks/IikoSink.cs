@@ -37,7 +37,7 @@ namespace Plugin.Extension.LogEventSinks
                 return;
             }
             // Verbose, Debug and Warning end up here.
-            PluginContext.Log.Warn(message);
+            PluginContext.Log.Warn(logEvent.Exception == null ? message : message + Environment.NewLine + logEvent.Exception);
         }
     }
 }
